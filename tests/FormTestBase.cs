@@ -41,7 +41,7 @@ INS=Tanklager
 LSS=0
 [GL1]
 NAM=Antwerpen
-SHP=Rhenus
+SHP=Rhenus Vlissingen
 LSS=1
 [GD1]
 NAM=Mannheim

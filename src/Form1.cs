@@ -384,19 +384,18 @@ namespace protest
                 KOP[ii, 1] = ": " + TYP[GroepNr];
                 ii += 2;
                 ki += 1;
+                KOP[ii, 0] = Tk11[lang];
+                KOP[ii, 1] = ": " + RDN[GroepNr] + "  (kg/l 15.0 °C)";
+                ii += 2;
+                ki += 1;
 
                 if (TYP[GroepNr] == "Lineair")
                 {
-                    KOP[ii, 0] = Tk11[lang];
-                    KOP[ii, 1] = ": " + RDN[GroepNr] + "  (kg/l 15.0 °C)";
+                    KOP[ii, 0] = Tk15[lang];
+                    KOP[ii, 1] = ": " + HEC[GroepNr] + "  (kg/l °C)";
                     ii += 2;
                     ki += 1;
                 }
-
-                KOP[ii, 0] = Tk15[lang];
-                KOP[ii, 1] = ": " + HEC[GroepNr] + "  (kg/l °C)";
-                ii += 2;
-                ki += 1;
 
                 KOP[ii, 0] = Tk8[lang]; 
                 KOP[ii, 1] = ": " + UNN[GroepNr];

@@ -450,7 +450,7 @@ namespace protest
             }
            
 		    //Bepalen langte van de regel aan de rechter kant van de schip
-            if (laadlos == 0 & LSS[GroepNr] & SHP[GroepNr].Length > 10)
+            if (laadlos == 0 && LSS[GroepNr] && SHP[GroepNr].Length > 10)
 		    {
 			    // Only when unloading with LSS set is the row label "Meting " plus the ship name
 			    // drawn at x 50, and a long name would run into the colon at x 180. So all value
@@ -632,8 +632,10 @@ namespace protest
             print.Text = Tf7[lang];
 
             // Lowering Maximum below the current Value makes NumericUpDown clamp Value and raise
-            // ValueChanged, which re-enters this method once more with the new GroepNr.
-            numericUpDown1.Maximum = NGR;
+            // ValueChanged, which re-enters this method once more with the new GroepNr. Maximum
+            // stays at least 1, so a file with no groups cannot bring Value and GroepNr below
+            // group 1.
+            numericUpDown1.Maximum = Math.Max(NGR, 1);
 
             produckt.Text = PRD[GroepNr];
 

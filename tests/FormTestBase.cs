@@ -53,11 +53,11 @@ LSS=1
         readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         protected Form1 form;
 
-        protected void Open()
+        protected void Open(string voyage = Voyage)
         {
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
-            File.WriteAllText("C:\\Program Files\\NxT\\data\\cvoy.set", Voyage);
+            File.WriteAllText("C:\\Program Files\\NxT\\data\\cvoy.set", voyage);
             File.WriteAllText("C:\\Program Files\\NxT\\config\\nxt.cfg", "[Schip]\nScheepsNaam=Avontuur\nRegNum=0231\n");
             form = new Form1();
         }

@@ -88,5 +88,14 @@ namespace protest.Tests
             Print(false, 2);
             Assert.Equal(280, Field<int>("NaamLn"));
         }
+
+        [Fact]
+        public void NoGroupsStartsAtGroupOneAndPrintsTheLetter()
+        {
+            Open(Voyage.Replace("NGR=2", "NGR=0"));
+
+            Assert.Equal(0, Field<int>("GroepNr"));
+            Assert.Single(Print(false, 1));
+        }
     }
 }

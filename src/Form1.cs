@@ -591,6 +591,13 @@ namespace protest
             }
             e.Graphics.DrawLine(Pens.Black, 50, 1050, 300, 1050);
             e.Graphics.DrawLine(Pens.Black, 500, 1050, 750, 1050);
+
+            font1.Dispose();
+            Underlinor.Dispose();
+            font2.Dispose();
+            font3.Dispose();
+            font4.Dispose();
+            UnderLtitle.Dispose();
         }
 
         //Change language to NL

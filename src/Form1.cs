@@ -428,8 +428,8 @@ namespace protest
 
             // The title is centred on the 827 wide page, taking 14 units per character: integer
             // arithmetic puts "PROTESTBRIEF" (12 characters) at x 329 and "LETTER OF PROTEST" (17)
-            // at x 294. The y of 130 equals i1 after the two ship lines (15 + 20 + 95).
-            e.Graphics.DrawString(Tk3[lang], UnderLtitle, Brushes.Black, 413 - (Tk3[lang].Length * 14/2), 130);
+            // at x 294. It stands at y 130, after the two ship lines (15 + 20 + 95).
+            e.Graphics.DrawString(Tk3[lang], UnderLtitle, Brushes.Black, 413 - (Tk3[lang].Length * 14/2), i1);
 
             i1 += 50;
 

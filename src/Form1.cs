@@ -135,10 +135,9 @@ namespace protest
         public Form1()
         {
             InitializeComponent();
-            DateTime myDateTime = DateTime.Now;
             // The date is captured once here and printed in the header and under the signature, so
             // it shows when the form was opened, not when the letter is printed.
-            DAT = myDateTime.ToShortDateString();
+            DAT = DateTime.Now.ToShortDateString();
             // PaperSize takes hundredths of an inch, so 827 x 1170 is 8.27 x 11.70 inches, the A4
             // sheet.
             paperSize = new PaperSize("A4", 827, 1170);

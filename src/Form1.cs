@@ -257,7 +257,6 @@ namespace protest
 
             Font font2 = new Font("Arial", 10, FontStyle.Regular);
             Font font3 = new Font("Arial", 12, FontStyle.Regular);
-            Font font4 = new Font("Arial", 12, FontStyle.Underline);
             Font UnderLtitle = new Font("Arial", 16, FontStyle.Underline);
 
             int k;
@@ -595,7 +594,6 @@ namespace protest
             Underlinor.Dispose();
             font2.Dispose();
             font3.Dispose();
-            font4.Dispose();
             UnderLtitle.Dispose();
         }
 
